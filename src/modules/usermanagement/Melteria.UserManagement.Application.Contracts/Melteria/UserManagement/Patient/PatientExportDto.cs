@@ -1,0 +1,19 @@
+using Melteria.Masterdata.Enums;
+using System;
+
+namespace Melteria.UserManagement.Patient;
+
+public class PatientExportDto
+{
+    public string Code { get; set; }
+    public string PlatformUniqueId { get; set; }
+    public string FirstName { get; set; }
+    public string LastName { get; set; }
+    public Gender Gender { get; set; }
+    public DateTime DateOfBirth { get; set; }
+    public bool IsVip { get; set; }
+    public string PhoneNumber { get; set; }
+    public string Nationality { get; set; }
+    public string IdentityType { get; set; }
+    public string IdentityValue { get; set; }
+}

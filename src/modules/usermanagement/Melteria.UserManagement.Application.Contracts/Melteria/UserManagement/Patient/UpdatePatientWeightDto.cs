@@ -1,0 +1,9 @@
+using Melteria.Masterdata.Const;
+using System.ComponentModel.DataAnnotations;
+
+namespace Melteria.UserManagement.Patient;
+
+public class UpdatePatientWeightDto
+{
+    public string? Weight { get; set; }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Collections.Generic;
+using Volo.Abp.Application.Dtos;
+
+namespace Melteria.UserManagement.ReferringPhysician;
+
+public class GetReferringPhysicianListDto : PagedAndSortedResultRequestDto
+{
+    public string? Name { get; set; }
+    public List<string>? Codes { get; set; }
+    public List<Guid>? Ids { get; set; }
+}

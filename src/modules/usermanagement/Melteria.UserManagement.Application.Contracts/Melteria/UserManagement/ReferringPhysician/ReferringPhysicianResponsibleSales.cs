@@ -1,0 +1,10 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Melteria.UserManagement.ReferringPhysician;
+
+public class ReferringPhysicianResponsibleSales
+{
+    public Guid UserId {get; set;}
+    public string? UserFullName {get; set;}
+}
