@@ -1,4 +1,3 @@
-using Melteria.Masterdata.Const;
 using System.ComponentModel.DataAnnotations;
 
 namespace Melteria.UserManagement.Patient;

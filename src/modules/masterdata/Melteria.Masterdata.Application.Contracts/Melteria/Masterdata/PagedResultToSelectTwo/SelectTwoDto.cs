@@ -1,0 +1,5 @@
+namespace Melteria.Masterdata.PagedResultToSelectTwo;
+
+public class SelectTwoDto<T>
+{
+}

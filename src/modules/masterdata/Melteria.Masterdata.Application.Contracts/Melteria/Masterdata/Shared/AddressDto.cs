@@ -1,0 +1,5 @@
+namespace Melteria.Masterdata.Shared;
+
+public class AddressDto
+{
+}

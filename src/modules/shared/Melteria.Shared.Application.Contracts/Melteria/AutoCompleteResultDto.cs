@@ -1,0 +1,5 @@
+namespace Melteria;
+
+public class AutoCompleteResultDto
+{
+}

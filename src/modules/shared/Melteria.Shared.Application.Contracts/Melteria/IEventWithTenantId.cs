@@ -1,0 +1,8 @@
+using System;
+
+namespace Melteria;
+
+public interface IEventWithTenantId
+{
+    Guid? TenantId { get; }
+}

@@ -1,0 +1,8 @@
+namespace Melteria.UserManagement;
+
+public enum ContactInfo
+{
+    Mobile,
+    Phone,
+    Email
+}

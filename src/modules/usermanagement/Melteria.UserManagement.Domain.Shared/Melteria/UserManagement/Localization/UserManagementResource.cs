@@ -1,0 +1,5 @@
+namespace Melteria.UserManagement.Localization;
+
+public class UserManagementResource
+{
+}
